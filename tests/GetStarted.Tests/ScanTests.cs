@@ -48,18 +48,23 @@ namespace GetStarted.Tests
             {
                 oFolder.AddLicense("Alpha");
                 frmLicense oDialog = oFolder.Dialog();
+                int nActivations = 0;
+                oDialog.Activated += (sender, e) => nActivations++;
                 oDialog.Show();
                 oDialog.Activate();
-                Pump(() => oFolder.oEvents.Count >= 2);
+                Pump(() => nActivations == 1);
                 // A later activation does not scan again.
                 using (Form oOther = new Form())
                 {
+                    bool bOtherActive = false;
+                    oOther.Activated += (sender, e) => bOtherActive = true;
                     oOther.Show();
                     oOther.Activate();
-                    Pump(() => Form.ActiveForm == oOther);
+                    Pump(() => bOtherActive);
                     oDialog.Activate();
-                    Pump(() => Form.ActiveForm == oDialog);
+                    Pump(() => nActivations == 2);
                 }
+                Assert.Equal(2, nActivations);
                 Assert.True(frmLicense.IsShowing);
 
                 Assert.Equal(2, oFolder.oEvents.Count);
