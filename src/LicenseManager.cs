@@ -29,7 +29,6 @@ namespace GetStarted
         private const string sDateFormat = "yyyy/MM/dd";
 
         private DataRow drLicense;
-        private enLicenseFileStatus enStatus;
         private int nDaysLeft;
         #endregion
 
@@ -40,11 +39,6 @@ namespace GetStarted
         public DataRow License
         {
             get { return drLicense; }
-        }
-
-        public enLicenseFileStatus Status
-        {
-            get { return enStatus; }
         }
 
         /// <summary>
@@ -65,20 +59,19 @@ namespace GetStarted
             drLicense = null;
             nDaysLeft = -1;
             if (!System.IO.File.Exists(sLicenseFile))
-                return enStatus = enLicenseFileStatus.NotFound;
+                return enLicenseFileStatus.NotFound;
 
             try
             {
                 drLicense = ReadLicenseFile(sLicenseFile);
                 drLicense["ProductIcon"] = icProductIcon;
-                enStatus = CheckHardwareLock() ? CheckTime(DateTime.Today) : enLicenseFileStatus.InValid;
+                return CheckHardwareLock() ? CheckTime(DateTime.Today) : enLicenseFileStatus.InValid;
             }
             catch (Exception ee)
             {
                 Logger.Default.AddLog("License file " + sLicenseFile + " can not be evaluated.", ee);
-                enStatus = enLicenseFileStatus.InValid;
+                return enLicenseFileStatus.InValid;
             }
-            return enStatus;
         }
         #endregion
 
