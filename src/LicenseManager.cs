@@ -175,18 +175,18 @@ namespace GetStarted
             else
                 return enLicenseFileStatus.Ok;
 
-            if (dtToday > dtEnd)
+            int nDaysToEnd = (int)(dtEnd - dtToday).TotalDays;
+            if (nDaysToEnd < 0)
             {
                 // Days of work after the end keep the license Ok, with the days left shown.
                 int nGraceLeft = (bool)drLicense["ContinueToWorkAfterExpiration"] ?
-                    (int)drLicense["ContinueToWorkAfterExpirationDays"] - (int)(dtToday - dtEnd).TotalDays : -1;
+                    (int)drLicense["ContinueToWorkAfterExpirationDays"] + nDaysToEnd : -1;
                 if (nGraceLeft < 0)
                     return enLicenseFileStatus.Expire;
                 nDaysLeft = nGraceLeft;
             }
-            else if ((bool)drLicense["WarningBeforeExpiration"] &&
-                (dtEnd - dtToday).TotalDays <= (int)drLicense["WarningBeforeExpirationDays"])
-                nDaysLeft = (int)(dtEnd - dtToday).TotalDays;
+            else if ((bool)drLicense["WarningBeforeExpiration"] && nDaysToEnd <= (int)drLicense["WarningBeforeExpirationDays"])
+                nDaysLeft = nDaysToEnd;
             return enLicenseFileStatus.Ok;
         }
 
