@@ -62,12 +62,13 @@ namespace GetStarted
 
                     var reflectionTypeLoadException = (ReflectionTypeLoadException)ee;
                     var loaderExceptions = reflectionTypeLoadException.LoaderExceptions;
-                    // LoaderExceptions can hold null entries. Passing one on makes the recursive
-                    // call throw.
+                    // LoaderExceptions can hold null entries: those are skipped, as the recursive
+                    // call would throw on one.
                     if (loaderExceptions != null)
                         for (int i = 0; i < loaderExceptions.Length; i++)
                         {
-                            AddLog("\tLoader Exception [" + i.ToString() + "]", loaderExceptions[i], loggingLevel);
+                            if (loaderExceptions[i] != null)
+                                AddLog("\tLoader Exception [" + i.ToString() + "]", loaderExceptions[i], loggingLevel);
                         }
                 }
             }

@@ -16,8 +16,8 @@ namespace GetStarted
         private bool bTaskStarted;
 
         /// <summary>
-        /// This is static and shared by every frmLicense instance. Load sets it, FormClosed clears
-        /// it, and the constructor resets it to false.
+        /// This is static and shared by every frmLicense instance. Load sets it and FormClosed clears
+        /// it.
         /// </summary>
         static private bool bIsShowing;
 
@@ -32,7 +32,7 @@ namespace GetStarted
 
             // A right-to-left UI culture mirrors the whole dialog. The designer already sets
             // RightToLeftLayout on the list and progress bar.
-            if (Thread.CurrentThread.CurrentCulture.TextInfo.IsRightToLeft)
+            if (Thread.CurrentThread.CurrentUICulture.TextInfo.IsRightToLeft)
                 this.RightToLeft = RightToLeft.Yes;
 
             // This must run after InitializeComponent, because the resource keys are the control
@@ -51,7 +51,6 @@ namespace GetStarted
                 CLicenseManagement.DLicenseManagementEventDelegate(cLicenseManagement_TaskCompleted);
 
             bTaskStarted = false;
-            bIsShowing = false;
         }
 
         /// <summary>

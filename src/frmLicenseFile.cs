@@ -21,7 +21,7 @@ namespace GetStarted
 			this.InitializeComponent();
 
 			// Right-to-left cultures get a mirrored layout.
-			if (Thread.CurrentThread.CurrentCulture.TextInfo.IsRightToLeft)
+			if (Thread.CurrentThread.CurrentUICulture.TextInfo.IsRightToLeft)
 			{this.RightToLeft = RightToLeft.Yes;}
 
 			this.UpdateLayoutResource();

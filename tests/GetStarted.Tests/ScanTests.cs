@@ -88,8 +88,9 @@ namespace GetStarted.Tests
         [Fact]
         public void RightToLeftCulture_MirrorsBothDialogs()
         {
-            CultureInfo oCulture = Thread.CurrentThread.CurrentCulture;
-            Thread.CurrentThread.CurrentCulture = new CultureInfo("fa-IR");
+            // The texts follow the UI culture, and so does the mirroring.
+            CultureInfo oCulture = Thread.CurrentThread.CurrentUICulture;
+            Thread.CurrentThread.CurrentUICulture = new CultureInfo("fa-IR");
             try
             {
                 using (frmLicense oDialog = new frmLicense())
@@ -101,7 +102,7 @@ namespace GetStarted.Tests
             }
             finally
             {
-                Thread.CurrentThread.CurrentCulture = oCulture;
+                Thread.CurrentThread.CurrentUICulture = oCulture;
             }
         }
     }
