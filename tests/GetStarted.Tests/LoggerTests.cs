@@ -10,20 +10,15 @@ namespace GetStarted.Tests
         [Fact]
         public void AddLog_ListsTheLoaderExceptionsPastANullEntry()
         {
-            string sPath = Path.Combine(Path.GetTempPath(), "GetStarted." + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
-            Directory.CreateDirectory(sPath);
-            try
+            using (LicenseFolder oFolder = new LicenseFolder())
             {
+                string sPath = oFolder.sPath + Path.DirectorySeparatorChar;
                 new Logger("Test", sPath).AddLog("Type load failed",
                     new ReflectionTypeLoadException(new Type[0], new Exception[] { null, new Exception("Second loader") }));
 
                 string sLog = File.ReadAllText(sPath + "Test.log");
                 Assert.Contains("Loader Exception [1]", sLog);
                 Assert.Contains("Message: Second loader", sLog);
-            }
-            finally
-            {
-                Directory.Delete(sPath, true);
             }
         }
     }
