@@ -11,7 +11,6 @@ namespace GetStarted
     {
         public CRegisteryManagement()
         {
-            return;
         }
 
         /// <summary>
@@ -218,7 +217,7 @@ namespace GetStarted
             RegistryKey rk = rk_local_machine.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Win32i64\" + sProductSubKey + @"\dc", true);
             if (rk == null)
             {
-                return (long)-1;
+                return -1;
             }
             // The default value is boxed as a long, so an absent value yields -1 like an absent
             // key. A QWord value also comes back as a long, but a value of any other kind makes
