@@ -140,8 +140,8 @@ namespace GetStarted
                 ToolTip = drLicense["ToolTip"].ToString();
                 Profile = drLicense["Profile"].ToString();
                 HardwareLockKey = drLicense["HardwareLockKey"].ToString();
-                AppProductEdition = (LicenseManager.enProductEdition)(int)drLicense["ProductEdition"];
-                AppVersionType = (LicenseManager.enVersionType)(int)drLicense["VersionType"];
+                AppProductEdition = (LicenseManager.enProductEdition)drLicense["ProductEdition"];
+                AppVersionType = (LicenseManager.enVersionType)drLicense["VersionType"];
                 NumberOfDevice = (int)drLicense["NumberOfDevice"];
                 UseHardwareLock = (bool)drLicense["UseHardwareLock"];
                 CheckDeviceCount = (bool)drLicense["CheckDeviceCount"];
