@@ -107,8 +107,7 @@ namespace GetStarted
             // passed on is the CLicenseManagement instance, not this form.
             if (e.ClearLast == true)
             {
-                EventArgs oParameter = new EventArgs();
-                ClearProductList(sender, oParameter);
+                ClearProductList(sender, new EventArgs());
             }
             else
             {
