@@ -54,7 +54,7 @@ namespace GetStarted
         }
 
         /// <summary>
-        /// Update the layout control's resource of the file language base on current CurrentCulture.
+        /// Update the layout control's resource of the file language base on current CurrentUICulture.
         /// </summary>
         private void UpdateLayoutResource()
         {
